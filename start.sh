@@ -10,7 +10,8 @@ RUN=/tmp/cam-moderation-$PORT
 dotnet build src/CAMMarksModeration.csproj -nologo -v q
 mkdir -p src/App_Data "$RUN"
 rm -f src/App_Data/cam.db
-if [ -d db ]; then cat db/*.sql | sqlite3 src/App_Data/cam.db; fi
+sqlite3 src/App_Data/cam.db < db/schema.sql
+sqlite3 src/App_Data/cam.db < db/sample.sql
 cat > "$RUN/nginx.conf" <<EOF
 daemon off;
 pid $RUN/nginx.pid;

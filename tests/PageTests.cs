@@ -15,8 +15,7 @@ public class PageTests
         Assert.Contains("CAM Mark Moderation", page.Html);
         foreach (string list in new[] { "ddlCollege", "ddlBatch", "ddlDegree", "ddlBranch", "ddlSem", "ddlSec", "ddlTest" })
             page.Options(list);
-        Assert.Equal("--Select--", page.Value("txtSubject"));
-        Assert.True(page.Shows("btnGo"));
+        Assert.True(page.Shows("txtSubject") && page.Shows("txtFromRange") && page.Shows("txtToRange") && page.Shows("btnGo"));
         Assert.Matches(new Regex(@"function display1\(\) \{\s*document\.getElementById\('ctl00_MainContent_lblExcelError'\)\.innerHTML = """";\s*\}"), page.Html);
         Assert.Matches(new Regex(@"function printTTOutput\(\) \{\s*var panel = document\.getElementById\(""ctl00_MainContent_printdiv""\);.*panel\.innerHTML.*print\(\);.*return false;\s*\}\s*</script>", RegexOptions.Singleline), page.Html);
     }

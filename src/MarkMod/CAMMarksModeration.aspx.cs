@@ -1,4 +1,8 @@
 using System;
+using System.Configuration;
+using System.Data;
+using System.Data.Common;
+using System.Linq;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -88,48 +92,171 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
         btnsaveupdatepanel.UpdateMode = UpdatePanelUpdateMode.Conditional;
     }
 
+    /// <summary>Runs a query of the page on the site's database; the values go in as @p0, @p1, ...</summary>
+    private static DataTable Query(string sql, params object[] values)
+    {
+        ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["CAM"];
+        DbProviderFactory factory = DbProviderFactories.GetFactory(settings.ProviderName);
+        using (DbConnection connection = factory.CreateConnection())
+        using (DbCommand command = connection.CreateCommand())
+        {
+            connection.ConnectionString = settings.ConnectionString;
+            command.CommandText = sql;
+            for (int i = 0; i < values.Length; i++)
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.ParameterName = "@p" + i;
+                parameter.Value = values[i];
+                command.Parameters.Add(parameter);
+            }
+            connection.Open();
+            var table = new DataTable();
+            using (DbDataReader reader = command.ExecuteReader())
+                table.Load(reader);
+            return table;
+        }
+    }
+
+    private static void Bind(ListControl list, DataTable table, string textField, string valueField)
+    {
+        list.Items.Clear();
+        list.DataSource = table;
+        list.DataTextField = textField;
+        list.DataValueField = valueField;
+        list.DataBind();
+    }
+
+    private void BindCollege()
+    {
+        Bind(ddlCollege, Query("SELECT college_code, college_name FROM college ORDER BY college_code"), "college_name", "college_code");
+    }
+
+    private void BindBatch()
+    {
+        Bind(ddlBatch, Query("SELECT DISTINCT batch_year FROM student WHERE college_code = @p0 ORDER BY batch_year DESC", ddlCollege.SelectedValue), "batch_year", "batch_year");
+    }
+
+    private void BindDegree()
+    {
+        Bind(ddlDegree, Query("SELECT degree_code, degree_name FROM degree WHERE college_code = @p0 ORDER BY degree_name", ddlCollege.SelectedValue), "degree_name", "degree_code");
+    }
+
+    private void BindBranch()
+    {
+        Bind(ddlBranch, Query("SELECT branch_code, branch_name FROM branch WHERE degree_code = @p0 ORDER BY branch_name", ddlDegree.SelectedValue), "branch_name", "branch_code");
+    }
+
+    private void BindSem()
+    {
+        ddlSem.Items.Clear();
+        DataTable branch = Query("SELECT semesters FROM branch WHERE branch_code = @p0", ddlBranch.SelectedValue);
+        int semesters = branch.Rows.Count == 0 ? 0 : Convert.ToInt32(branch.Rows[0]["semesters"]);
+        for (int sem = 1; sem <= semesters; sem++)
+            ddlSem.Items.Add(sem.ToString());
+    }
+
+    private void BindSec()
+    {
+        Bind(ddlSec, Query("SELECT DISTINCT section FROM student WHERE batch_year = @p0 AND branch_code = @p1 AND section <> '' ORDER BY section",
+            ddlBatch.SelectedValue, ddlBranch.SelectedValue), "section", "section");
+    }
+
+    private void BindTest()
+    {
+        Bind(ddlTest, Query("SELECT test_code, test_name FROM cam_test WHERE batch_year = @p0 AND branch_code = @p1 AND semester = @p2 ORDER BY test_code",
+            ddlBatch.SelectedValue, ddlBranch.SelectedValue, ddlSem.SelectedValue), "test_name", "test_code");
+    }
+
+    private void BindSubject()
+    {
+        DataTable subjects = Query("SELECT subject_no, subject_name FROM subject WHERE batch_year = @p0 AND branch_code = @p1 AND semester = @p2 ORDER BY subject_code",
+            ddlBatch.SelectedValue, ddlBranch.SelectedValue, ddlSem.SelectedValue);
+        Bind(cblSubject, subjects, "subject_name", "subject_no");
+        Bind(ddlSubejct, subjects, "subject_name", "subject_no");
+        foreach (ListItem item in cblSubject.Items)
+            item.Selected = true;
+        chkSubject.Checked = cblSubject.Items.Count > 0;
+        ShowSubjectCount();
+    }
+
+    /// <summary>Binds the filter lists from the one at this position on (College 0 ... Subject 7) and hides the results.</summary>
+    private void BindFrom(int first)
+    {
+        Action[] binders = { BindCollege, BindBatch, BindDegree, BindBranch, BindSem, BindSec, BindTest, BindSubject };
+        for (int i = first; i < binders.Length; i++)
+            binders[i]();
+        HideResults();
+    }
+
+    private void HideResults()
+    {
+        divMainContents.Visible = false;
+        divPopAlert.Visible = false;
+    }
+
+    private void ShowSubjectCount()
+    {
+        ListItem[] ticked = cblSubject.Items.Cast<ListItem>().Where(item => item.Selected).ToArray();
+        txtSubject.Text = ticked.Length == 0 ? "--Select--" : ticked.Length == 1 ? ticked[0].Text : "Subject (" + ticked.Length + ")";
+    }
+
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (!IsPostBack)
+            BindFrom(0);
     }
 
     protected void ddlCollege_SelectedIndexChanged(object sender, EventArgs e)
     {
+        BindFrom(1);
     }
 
     protected void ddlBatch_SelectedIndexChanged(object sender, EventArgs e)
     {
+        BindFrom(2);
     }
 
     protected void ddlDegree_SelectedIndexChanged(object sender, EventArgs e)
     {
+        BindFrom(3);
     }
 
     protected void ddlBranch_SelectedIndexChanged(object sender, EventArgs e)
     {
+        BindFrom(4);
     }
 
     protected void ddlSem_SelectedIndexChanged(object sender, EventArgs e)
     {
+        BindFrom(5);
     }
 
     protected void ddlSec_SelectedIndexChanged(object sender, EventArgs e)
     {
+        BindFrom(6);
     }
 
     protected void ddlTest_SelectedIndexChanged(object sender, EventArgs e)
     {
+        BindFrom(7);
     }
 
     protected void chkSubject_CheckedChanged(object sender, EventArgs e)
     {
+        foreach (ListItem item in cblSubject.Items)
+            item.Selected = chkSubject.Checked;
+        ShowSubjectCount();
     }
 
     protected void cblSubject_SelectedIndexChanged(object sender, EventArgs e)
     {
+        chkSubject.Checked = cblSubject.Items.Count > 0 && cblSubject.Items.Cast<ListItem>().All(item => item.Selected);
+        ShowSubjectCount();
     }
 
     protected void ddlSubejct_SelectedIndexChanged(object sender, EventArgs e)
     {
+        HideResults();
     }
 
     protected void btnGo_Click(object sender, EventArgs e)
