@@ -1,4 +1,4 @@
--- Sample data: two colleges, two batches, two degrees, sections A and B, two CAM tests, three subjects.
+-- Sample data: two colleges, two batches, two degrees, sections A and B, two CAM tests (CAM II of ECE has no marks yet), three subjects.
 INSERT INTO college VALUES
   (1, 'Sri Ganesh College of Engineering', '12 College Road, Salem - 636001'),
   (2, 'Lakshmi Arts and Science College', '4 Lake View Street, Erode - 638001');
@@ -45,7 +45,7 @@ INSERT INTO student VALUES
   ('25PH006', '7481', 'Keerthi', 2, 2025, 3, 'A'),
   ('25PH007', '7494', 'Ashwin', 2, 2025, 3, 'A'),
   ('25PH008', '7507', 'Swathi', 2, 2025, 3, 'A');
-INSERT INTO cam_test VALUES (1, 'CAM I', 2025, 1, 1), (2, 'CAM II', 2025, 1, 1), (3, 'CAM I', 2025, 2, 1), (4, 'CAM I', 2025, 3, 1);
+INSERT INTO cam_test VALUES (1, 'CAM I', 2025, 1, 1), (2, 'CAM II', 2025, 1, 1), (3, 'CAM I', 2025, 2, 1), (4, 'CAM I', 2025, 3, 1), (5, 'CAM II', 2025, 2, 1);
 INSERT INTO subject VALUES
   (1, 'MA101', 'Engineering Mathematics', 2025, 1, 1),
   (2, 'PH101', 'Engineering Physics', 2025, 1, 1),

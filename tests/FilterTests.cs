@@ -36,7 +36,7 @@ public class FilterTests
         Assert.Equal("ECE", ece.Selected("ddlBranch"));
         Assert.Equal(8, ece.Options("ddlSem").Count);
         Assert.Equal(new[] { "A" }, Texts(ece, "ddlSec"));
-        Assert.Equal(new[] { "CAM I" }, Texts(ece, "ddlTest"));
+        Assert.Equal(new[] { "CAM I", "CAM II" }, Texts(ece, "ddlTest"));
         Assert.Equal(new[] { "Circuit Theory" }, Subjects(ece));
         Assert.Equal("Circuit Theory", ece.Value("txtSubject"));
 

@@ -125,6 +125,19 @@ public sealed class WebPage
         return m.Success ? WebUtility.HtmlDecode(Regex.Replace(m.Groups[2].Value, "<[^>]*>", "")).Trim() : null;
     }
 
+    /// <summary>The rows of an HTML table (the heads first), each a list of its cells' texts.</summary>
+    public static List<string[]> Rows(string table) =>
+        Regex.Matches(table, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline)
+            .Select(r => Regex.Matches(r.Groups[1].Value, "<t[hd][^>]*>(.*?)</t[hd]>", RegexOptions.Singleline)
+                .Select(c => WebUtility.HtmlDecode(Regex.Replace(c.Groups[1].Value, "<[^>]*>", "")).Trim()).ToArray()).ToList();
+
+    /// <summary>The moderation grid, or null when it is not shown.</summary>
+    public List<string[]> Grid()
+    {
+        Match m = Regex.Match(Html, "<table[^>]*id=\"ctl00_MainContent_grdover\".*?</table>", RegexOptions.Singleline);
+        return m.Success ? Rows(m.Value) : null;
+    }
+
     public bool Shows(string id) => Html.Contains("id=\"ctl00_MainContent_" + id + "\"");
 
     /// <summary>What a browser posts from this page's form: hidden and text fields, ticked boxes, selected options.</summary>

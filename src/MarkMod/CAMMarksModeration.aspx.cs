@@ -92,8 +92,8 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
         btnsaveupdatepanel.UpdateMode = UpdatePanelUpdateMode.Conditional;
     }
 
-    /// <summary>Runs a query of the page on the site's database; the values go in as @p0, @p1, ...</summary>
-    private static DataTable Query(string sql, params object[] values)
+    /// <summary>Runs a command of the page on the site's database; the values go in as @p0, @p1, ...</summary>
+    private static T Run<T>(string sql, object[] values, Func<DbCommand, T> run)
     {
         ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["CAM"];
         DbProviderFactory factory = DbProviderFactories.GetFactory(settings.ProviderName);
@@ -110,11 +110,24 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
                 command.Parameters.Add(parameter);
             }
             connection.Open();
+            return run(command);
+        }
+    }
+
+    private static DataTable Query(string sql, params object[] values)
+    {
+        return Run(sql, values, command =>
+        {
             var table = new DataTable();
             using (DbDataReader reader = command.ExecuteReader())
                 table.Load(reader);
             return table;
-        }
+        });
+    }
+
+    private static int Execute(string sql, params object[] values)
+    {
+        return Run(sql, values, command => command.ExecuteNonQuery());
     }
 
     private static void Bind(ListControl list, DataTable table, string textField, string valueField)
@@ -259,12 +272,121 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
         HideResults();
     }
 
+    private void Alert(string message)
+    {
+        lblAlertMsg.Text = message;
+        divPopAlert.Visible = true;
+    }
+
+    /// <summary>The moderation mark: the mark scaled from the class's [min, max] into [from, to], to a whole mark.</summary>
+    private static int Moderate(decimal mark, decimal min, decimal max, int from, int to)
+    {
+        if (max == min)
+            return to;
+        return (int)Math.Round(from + (mark - min) * (to - from) / (max - min), MidpointRounding.AwayFromZero);
+    }
+
+    /// <summary>The first unmet need of the form, or null when Go can search.</summary>
+    private string CheckForm(out int from, out int to)
+    {
+        from = to = 0;
+        var lists = new[] { Tuple.Create(ddlCollege, "College"), Tuple.Create(ddlBatch, "Batch"), Tuple.Create(ddlDegree, "Degree"),
+            Tuple.Create(ddlBranch, "Branch"), Tuple.Create(ddlSem, "Semester"), Tuple.Create(ddlTest, "Test") };
+        foreach (var list in lists)
+            if (list.Item1.SelectedValue == "")
+                return "Please Select " + list.Item2;
+        if (cblSubject.SelectedIndex < 0)
+            return "Please Select Subject";
+        if (!int.TryParse(txtFromRange.Text.Trim(), out from) || !int.TryParse(txtToRange.Text.Trim(), out to))
+            return "Please Enter Whole Numbers For From Mark And To Mark";
+        if (from > to)
+            return "From Mark Should Not Be Greater Than To Mark";
+        return null;
+    }
+
     protected void btnGo_Click(object sender, EventArgs e)
     {
+        HideResults();
+        lblErrSearch.Visible = false;
+        int from, to;
+        string problem = CheckForm(out from, out to);
+        if (problem != null)
+        {
+            Alert(problem);
+            return;
+        }
+        try
+        {
+            DataTable students = Query("SELECT roll_no, reg_no, student_name FROM student WHERE college_code = @p0 AND batch_year = @p1 AND branch_code = @p2"
+                + " AND (@p3 = '' OR section = @p3) ORDER BY roll_no", ddlCollege.SelectedValue, ddlBatch.SelectedValue, ddlBranch.SelectedValue, ddlSec.SelectedValue);
+            var grid = new DataTable();
+            foreach (string column in new[] { "S.No", "Roll No", "Reg No", "Student Name" })
+                grid.Columns.Add(column);
+            foreach (DataRow student in students.Rows)
+                grid.Rows.Add(grid.Rows.Count + 1, student["roll_no"], student["reg_no"], student["student_name"]);
+            var subjects = cblSubject.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Value).ToArray();
+            bool found = false;
+            foreach (string subject in subjects)
+            {
+                string code = Convert.ToString(Query("SELECT subject_code FROM subject WHERE subject_no = @p0", subject).Rows[0]["subject_code"]);
+                grid.Columns.Add(code + " Mark");
+                grid.Columns.Add(code + " Moderation");
+                var marks = Query("SELECT roll_no, mark FROM test_mark WHERE test_code = @p0 AND subject_no = @p1", ddlTest.SelectedValue, subject)
+                    .Rows.Cast<DataRow>().ToDictionary(row => Convert.ToString(row["roll_no"]), row => Convert.ToDecimal(row["mark"]));
+                var classMarks = students.Rows.Cast<DataRow>().Select(row => Convert.ToString(row["roll_no"])).Where(marks.ContainsKey).Select(roll => marks[roll]).ToArray();
+                found |= classMarks.Length > 0;
+                for (int i = 0; i < students.Rows.Count; i++)
+                {
+                    decimal mark;
+                    bool hasMark = marks.TryGetValue(Convert.ToString(students.Rows[i]["roll_no"]), out mark);
+                    grid.Rows[i][code + " Mark"] = hasMark ? mark.ToString() : "--";
+                    grid.Rows[i][code + " Moderation"] = hasMark ? Moderate(mark, classMarks.Min(), classMarks.Max(), from, to).ToString() : "--";
+                }
+            }
+            if (!found)
+            {
+                Alert("No Records Found");
+                return;
+            }
+            grdover.DataSource = grid;
+            grdover.DataBind();
+            ViewState["ShownTest"] = ddlTest.SelectedValue;
+            ViewState["ShownSubjects"] = subjects;
+            DataRow college = Query("SELECT college_name, address FROM college WHERE college_code = @p0", ddlCollege.SelectedValue).Rows[0];
+            spCollegeName.InnerText = Convert.ToString(college["college_name"]);
+            spAddr.InnerText = Convert.ToString(college["address"]);
+            spReportName.InnerText = "CAM Mark Moderation - " + ddlTest.SelectedItem.Text + " (" + from + " - " + to + ")";
+            spDegreeName.InnerText = "Degree : " + ddlDegree.SelectedItem.Text;
+            spProgremme.InnerText = "Branch : " + ddlBranch.SelectedItem.Text;
+            spSem.InnerText = "Semester : " + ddlSem.SelectedValue;
+            spSection.InnerText = ddlSec.SelectedValue == "" ? "" : "Section : " + ddlSec.SelectedValue;
+            divMainContents.Visible = true;
+        }
+        catch (Exception ex)
+        {
+            lblErrSearch.Text = ex.Message;
+            lblErrSearch.Visible = true;
+        }
     }
 
     protected void btnSaveModeration_Click(object sender, EventArgs e)
     {
+        if (!divMainContents.Visible)
+        {
+            Alert("Please Press Go First");
+            return;
+        }
+        var subjects = (string[])ViewState["ShownSubjects"];
+        int saved = 0;
+        foreach (GridViewRow row in grdover.Rows)
+            for (int i = 0; i < subjects.Length; i++)
+            {
+                string moderation = row.Cells[5 + 2 * i].Text;
+                if (moderation != "--")
+                    saved += Execute("UPDATE test_mark SET moderation_mark = @p0 WHERE test_code = @p1 AND subject_no = @p2 AND roll_no = @p3",
+                        int.Parse(moderation), ViewState["ShownTest"], subjects[i], row.Cells[1].Text);
+            }
+        Alert(saved + " Moderation Marks Saved");
     }
 
     protected void btnExportExcel_Click(object sender, EventArgs e)
@@ -277,5 +399,6 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
 
     protected void btnPopAlertClose_Click(object sender, EventArgs e)
     {
+        divPopAlert.Visible = false;
     }
 }
