@@ -205,6 +205,7 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
     {
         divMainContents.Visible = false;
         divPopAlert.Visible = false;
+        Printcontrol.Visible = false;
     }
 
     private void ShowSubjectCount()
@@ -389,12 +390,54 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
         Alert(saved + " Moderation Marks Saved");
     }
 
+    /// <summary>The report's header lines as the page shows them above the grid.</summary>
+    private string[] ReportHeader()
+    {
+        return new[] { spCollegeName, spAddr, spReportName, spDegreeName, spProgremme, spSem, spSection }
+            .Select(span => span.InnerText).Where(text => text != "").ToArray();
+    }
+
+    public override void VerifyRenderingInServerForm(Control control)
+    {
+    }
+
     protected void btnExportExcel_Click(object sender, EventArgs e)
     {
+        lblExcelError.Visible = false;
+        if (!divMainContents.Visible)
+        {
+            Alert("Please Press Go First");
+            return;
+        }
+        string reportName = txtExcelFileName.Text.Trim();
+        if (reportName == "")
+        {
+            lblExcelError.Visible = true;
+            return;
+        }
+        var text = new System.IO.StringWriter();
+        var writer = new HtmlTextWriter(text);
+        writer.Write("<table>");
+        foreach (string line in ReportHeader())
+            writer.Write("<tr><th colspan=\"" + grdover.HeaderRow.Cells.Count + "\">" + Server.HtmlEncode(line) + "</th></tr>");
+        writer.Write("</table>");
+        grdover.RenderControl(writer);
+        Response.Clear();
+        Response.ContentType = "application/vnd.ms-excel";
+        Response.AddHeader("Content-Disposition", "attachment; filename=" + reportName + ".xls");
+        Response.Write(text.ToString());
+        Response.End();
     }
 
     protected void btnPrintPDF_Click(object sender, EventArgs e)
     {
+        if (!divMainContents.Visible)
+        {
+            Alert("Please Press Go First");
+            return;
+        }
+        Printcontrol.loadspreaddetails(ReportHeader(), grdover, "CAMMarkModeration");
+        Printcontrol.Visible = true;
     }
 
     protected void btnPopAlertClose_Click(object sender, EventArgs e)
