@@ -34,22 +34,22 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
     protected CheckBox chkSubject;
     protected CheckBoxList cblSubject;
     protected Panel pnlSubject;
-    protected AjaxControlToolkit.PopupControlExtender popExtSubject;
+    protected PopupControlExtender popExtSubject;
     protected DropDownList ddlSubejct;
     protected UpdatePanel upnlSubject;
     protected Label lblModerationFromRanges;
     protected TextBox txtFromRange;
-    protected AjaxControlToolkit.FilteredTextBoxExtender filterFromRAnge;
+    protected FilteredTextBoxExtender filterFromRAnge;
     protected Label lblModerationToRange;
     protected TextBox txtToRange;
-    protected AjaxControlToolkit.FilteredTextBoxExtender filterToRange;
+    protected FilteredTextBoxExtender filterToRange;
     protected Button btnGo;
     protected UpdatePanel btngoUpdatePanel;
     protected Label lblErrSearch;
     protected Label lblExcelError;
     protected Label lblReportName;
     protected TextBox txtExcelFileName;
-    protected AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender9;
+    protected FilteredTextBoxExtender FilteredTextBoxExtender9;
     protected Button btnExportExcel;
     protected Button btnPrintPDF;
     protected ASP.usercontrols_newprintmaster_ascx Printcontrol;
@@ -74,9 +74,9 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
     protected HtmlGenericControl divPopAlert;
     protected UpdatePanel UpdatePanel6;
     protected UpdateProgress UpdateProgress1;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender1;
+    protected ModalPopupExtender ModalPopupExtender1;
     protected UpdateProgress UpdateProgress2;
-    protected AjaxControlToolkit.ModalPopupExtender ModalPopupExtender2;
+    protected ModalPopupExtender ModalPopupExtender2;
 
     protected override void OnPreInit(EventArgs e)
     {
