@@ -132,7 +132,6 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
 
     private static void Bind(ListControl list, DataTable table, string textField, string valueField)
     {
-        list.Items.Clear();
         list.DataSource = table;
         list.DataTextField = textField;
         list.DataValueField = valueField;
