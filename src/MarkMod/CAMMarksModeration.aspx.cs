@@ -435,7 +435,7 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
             Alert("Please Press Go First");
             return;
         }
-        Printcontrol.loadspreaddetails(ReportHeader(), grdover, "CAMMarkModeration");
+        Printcontrol.PrintReport(ReportHeader(), grdover, "CAMMarkModeration");
         Printcontrol.Visible = true;
     }
 

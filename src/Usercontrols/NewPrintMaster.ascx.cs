@@ -18,7 +18,7 @@ public partial class Usercontrols_NewPrintMaster : System.Web.UI.UserControl
 
     private const double PageWidth = 842, PageHeight = 595, Margin = 36, FontSize = 9, LineHeight = 14;
 
-    public void loadspreaddetails(string[] headerLines, GridView grid, string reportName)
+    public void PrintReport(string[] headerLines, GridView grid, string reportName)
     {
         var rows = new List<string[]> { grid.HeaderRow.Cells.Cast<TableCell>().Select(cell => HttpUtility.HtmlDecode(cell.Text)).ToArray() };
         rows.AddRange(grid.Rows.Cast<GridViewRow>().Select(row => row.Cells.Cast<TableCell>().Select(cell => HttpUtility.HtmlDecode(cell.Text)).ToArray()));
