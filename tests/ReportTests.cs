@@ -21,8 +21,8 @@ public class ReportTests
     public void ExportSendsTheHeaderAndEveryGridRowAsAnXls()
     {
         WebPage shown = Go();
-        WebPage file = shown.Click("btnExportExcel", ("txtExcelFileName", "CSE_A(2025)"));
-        Assert.Equal("attachment; filename=CSE_A(2025).xls", string.Join(";", file.Response.Content.Headers.GetValues("Content-Disposition")));
+        WebPage file = shown.Click("btnExportExcel", ("txtExcelFileName", "CSE,A(2025)"));
+        Assert.Equal("CSE,A(2025).xls", file.Response.Content.Headers.ContentDisposition.FileName);
         Assert.Equal("application/vnd.ms-excel", file.Response.Content.Headers.ContentType.MediaType);
         var rows = WebPage.Rows(file.Html);
         Assert.Equal(Header, rows.Take(Header.Length).Select(row => row.Single()));

@@ -423,7 +423,7 @@ public partial class MarkMod_CAMMarksBoostUp : System.Web.UI.Page
         grdover.RenderControl(writer);
         Response.Clear();
         Response.ContentType = "application/vnd.ms-excel";
-        Response.AddHeader("Content-Disposition", "attachment; filename=" + reportName + ".xls");
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + reportName + ".xls\"");
         Response.Write(text.ToString());
         Response.End();
     }
