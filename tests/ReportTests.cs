@@ -47,6 +47,8 @@ public class ReportTests
     [Fact]
     public void PrintOffersAPdfOfTheHeaderAndEveryRow()
     {
+        // A student with no register number yet shows an empty cell.
+        host.Sql("UPDATE student SET reg_no = '' WHERE roll_no = '25CS002';");
         WebPage shown = Go();
         WebPage printed = shown.Click("btnPrintPDF");
         string link = Regex.Match(printed.Html, "id=\"ctl00_MainContent_Printcontrol_lnkPrintPdf\" href=\"([^\"]+)\"").Groups[1].Value;
@@ -57,7 +59,7 @@ public class ReportTests
             string[] lines = document.GetPages().SelectMany(page => page.GetWords().GroupBy(word => Math.Round(word.BoundingBox.Bottom))
                 .Select(line => string.Join(" ", line.OrderBy(word => word.BoundingBox.Left).Select(word => word.Text)))).ToArray();
             Assert.Equal(Header, lines.Take(Header.Length));
-            Assert.Equal(shown.Grid().Select(row => string.Join(" ", row)), lines.Skip(Header.Length));
+            Assert.Equal(shown.Grid().Select(row => string.Join(" ", row.Where(cell => cell != ""))), lines.Skip(Header.Length));
         }
     }
 }

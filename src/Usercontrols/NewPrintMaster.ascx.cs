@@ -46,7 +46,8 @@ public partial class Usercontrols_NewPrintMaster : System.Web.UI.UserControl
             double x = Margin;
             for (int c = 0; c < rows[r].Length; c++)
             {
-                page.AddText(rows[r][c], FontSize, new PdfPoint(x, y), r == 0 ? bold : font);
+                // An empty cell reads "&nbsp;": its no-break space is drawn as the font's plain space.
+                page.AddText(rows[r][c].Replace('\u00A0', ' '), FontSize, new PdfPoint(x, y), r == 0 ? bold : font);
                 x += widths[c] * scale;
             }
             y -= LineHeight;
