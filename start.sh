@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds the site, loads the sample database into src/App_Data and serves the page at
+# Builds the site, loads the sample database into src/App_Data unless one is there, and serves the page at
 # http://127.0.0.1:$PORT/MarkMod/CAMMarksModeration.aspx (PORT 8080 and FCGI_PORT 9000 unless set)
 # through fastcgi-mono-server4 and nginx, until stopped.
 set -e
@@ -9,9 +9,10 @@ FCGI_PORT=${FCGI_PORT:-9000}
 RUN=/tmp/cam-moderation-$PORT
 dotnet build src/CAMMarksModeration.csproj -nologo -v q
 mkdir -p src/App_Data "$RUN"
-rm -f src/App_Data/cam.db
-sqlite3 src/App_Data/cam.db < db/schema.sql
-sqlite3 src/App_Data/cam.db < db/sample.sql
+if [ ! -f src/App_Data/cam.db ]; then
+    sqlite3 src/App_Data/cam.db < db/schema.sql
+    sqlite3 src/App_Data/cam.db < db/sample.sql
+fi
 cat > "$RUN/nginx.conf" <<EOF
 daemon off;
 pid $RUN/nginx.pid;

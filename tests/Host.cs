@@ -20,10 +20,15 @@ public sealed class Host : IDisposable
     private readonly StringBuilder log = new StringBuilder();
     private readonly HttpClient client = new HttpClient(new HttpClientHandler { UseCookies = false, AllowAutoRedirect = false }) { Timeout = TimeSpan.FromSeconds(120) };
 
-    public Host()
+    public Host() : this(true) { }
+
+    /// <summary>Starts the site; a fresh start drops the site's database first, so that the start loads the sample.</summary>
+    internal Host(bool fresh)
     {
         Root = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(Root, "start.sh"))) Root = Path.GetDirectoryName(Root);
+        string database = Path.Combine(Root, "src/App_Data/cam.db");
+        if (fresh && File.Exists(database)) File.Delete(database);
         int port = FreePort(), fcgiPort = FreePort();
         Url = "http://127.0.0.1:" + port + "/MarkMod/CAMMarksModeration.aspx";
         var info = new ProcessStartInfo("bash", "start.sh") { WorkingDirectory = Root, RedirectStandardOutput = true, RedirectStandardError = true };

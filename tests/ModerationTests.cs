@@ -77,7 +77,10 @@ public class ModerationTests
         Assert.Equal(new[] { "40", "44", "41", "", "50", "47", "40", "50" },
             host.Sql("SELECT s.roll_no || '|' || IFNULL(m.moderation_mark, '') FROM student s LEFT JOIN test_mark m ON m.roll_no = s.roll_no AND m.test_code = 1 AND m.subject_no = 2"
                 + " WHERE s.branch_code = 1 AND s.batch_year = 2025 AND s.section = 'A' ORDER BY s.roll_no;").Select(row => row.Split('|')[1]));
-        Assert.Equal(Column(shown, "MA101 Moderation"),
-            host.Sql("SELECT moderation_mark FROM test_mark WHERE test_code = 1 AND subject_no = 1 AND roll_no BETWEEN '25CS001' AND '25CS008' ORDER BY roll_no;"));
+        string mathsMarks = "SELECT moderation_mark FROM test_mark WHERE test_code = 1 AND subject_no = 1 AND roll_no BETWEEN '25CS001' AND '25CS008' ORDER BY roll_no;";
+        Assert.Equal(Column(shown, "MA101 Moderation"), host.Sql(mathsMarks));
+        // A later start keeps them.
+        using (new Host(false))
+            Assert.Equal(Column(shown, "MA101 Moderation"), host.Sql(mathsMarks));
     }
 }
